@@ -1,0 +1,412 @@
+namespace ImageAutoRotator.Properties {
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Contoso Studio")]
+        public string RegisteredTo {
+            get {
+                return ((string)(this["RegisteredTo"]));
+            }
+            set {
+                this["RegisteredTo"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Jane Doe")]
+        public string RegisterName {
+            get {
+                return ((string)(this["RegisterName"]));
+            }
+            set {
+                this["RegisterName"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("XXXX-XXXX-XXXX-XXXX")]
+        public string RegisterCode {
+            get {
+                return ((string)(this["RegisterCode"]));
+            }
+            set {
+                this["RegisterCode"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("vn")]
+        public string RegisterType {
+            get {
+                return ((string)(this["RegisterType"]));
+            }
+            set {
+                this["RegisterType"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("VGhpcyBpcyBhIGZyZWUgZXhhbXBsZS4gR28gdG8gaHR0cDovL3d3dy5zaWdtdW5kZy5jb21f" +
+            "fF9lbl9fXztoYWNrX2ltYWdlX2F1dG9fcm90YXRvci5odG1s")]
+        public string RegisterNameBanner {
+            get {
+                return ((string)(this["RegisterNameBanner"]));
+            }
+            set {
+                this["RegisterNameBanner"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("V3d3dy5pbWFnZWF1dG9yb3RhdG9yLmNvbmZvc2l0aW9uLmNvbQ==")]
+        public string Website {
+            get {
+                return ((string)(this["Website"]));
+            }
+            set {
+                this["Website"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Image Auto Rotator&&")]
+        public string SoftwareName {
+            get {
+                return ((string)(this["SoftwareName"]));
+            }
+            set {
+                this["SoftwareName"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1.3.3.0")]
+        public string CurrentVersion {
+            get {
+                return ((string)(this["CurrentVersion"]));
+            }
+            set {
+                this["CurrentVersion"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://updates.example/current_version.txt")]
+        public string LinkCheckNewVersion {
+            get {
+                return ((string)(this["LinkCheckNewVersion"]));
+            }
+            set {
+                this["LinkCheckNewVersion"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Image Auto Rotator Installer")]
+        public string InstallerHeadline {
+            get {
+                return ((string)(this["InstallerHeadline"]));
+            }
+            set {
+                this["InstallerHeadline"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Image Auto Rotator Uninstaller")]
+        public string UninstallerHeadline {
+            get {
+                return ((string)(this["UninstallerHeadline"]));
+            }
+            set {
+                this["UninstallerHeadline"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool AllowResize {
+            get {
+                return ((bool)(this["AllowResize"]));
+            }
+            set {
+                this["AllowResize"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowSaveDifferentFolder {
+            get {
+                return ((bool)(this["AllowSaveDifferentFolder"]));
+            }
+            set {
+                this["AllowSaveDifferentFolder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string DifferentFolder {
+            get {
+                return ((string)(this["DifferentFolder"]));
+            }
+            set {
+                this["DifferentFolder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowContextMenu {
+            get {
+                return ((bool)(this["AllowContextMenu"]));
+            }
+            set {
+                this["AllowContextMenu"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowTriggerKey {
+            get {
+                return ((bool)(this["AllowTriggerKey"]));
+            }
+            set {
+                this["AllowTriggerKey"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowRotating {
+            get {
+                return ((bool)(this["AllowRotating"]));
+            }
+            set {
+                this["AllowRotating"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public short innerLastChar {
+            get {
+                return ((short)(this["innerLastChar"]));
+            }
+            set {
+                this["innerLastChar"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public short ResolutionSelected {
+            get {
+                return ((short)(this["ResolutionSelected"]));
+            }
+            set {
+                this["ResolutionSelected"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("50")]
+        public short PercentageToReduce {
+            get {
+                return ((short)(this["PercentageToReduce"]));
+            }
+            set {
+                this["PercentageToReduce"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public short ResizeMethod {
+            get {
+                return ((short)(this["ResizeMethod"]));
+            }
+            set {
+                this["ResizeMethod"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowWaterMark {
+            get {
+                return ((bool)(this["AllowWaterMark"]));
+            }
+            set {
+                this["AllowWaterMark"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("R2VvcmdpYSwgQXJpYWwsIFRpbWVzIE5ldyBSb21hbiwgNTY1MzQ4ZHNmc2Rma3B1b3RrajV0OTA" +
+            "zRTU4NA==")]
+        public string WaterMarkText {
+            get {
+                return ((string)(this["WaterMarkText"]));
+            }
+            set {
+                this["WaterMarkText"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0.8")]
+        public double WaterMarkOpacity {
+            get {
+                return ((double)(this["WaterMarkOpacity"]));
+            }
+            set {
+                this["WaterMarkOpacity"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Microsoft Sans Serif, 20.25pt")]
+        public global::System.Drawing.Font WaterMarkFont {
+            get {
+                return ((global::System.Drawing.Font)(this["WaterMarkFont"]));
+            }
+            set {
+                this["WaterMarkFont"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
+        public global::System.Drawing.Color WaterMarkColor {
+            get {
+                return ((global::System.Drawing.Color)(this["WaterMarkColor"]));
+            }
+            set {
+                this["WaterMarkColor"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("9")]
+        public string WaterMarkPosition {
+            get {
+                return ((string)(this["WaterMarkPosition"]));
+            }
+            set {
+                this["WaterMarkPosition"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string WaterMarkImageFile {
+            get {
+                return ((string)(this["WaterMarkImageFile"]));
+            }
+            set {
+                this["WaterMarkImageFile"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowBorder {
+            get {
+                return ((bool)(this["AllowBorder"]));
+            }
+            set {
+                this["AllowBorder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Black")]
+        public global::System.Drawing.Color BorderColor {
+            get {
+                return ((global::System.Drawing.Color)(this["BorderColor"]));
+            }
+            set {
+                this["BorderColor"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2")]
+        public byte BorderWidth {
+            get {
+                return ((byte)(this["BorderWidth"]));
+            }
+            set {
+                this["BorderWidth"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("7")]
+        public byte BorderStyle {
+            get {
+                return ((byte)(this["BorderStyle"]));
+            }
+            set {
+                this["BorderStyle"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public byte ShowWhatWaterMark {
+            get {
+                return ((byte)(this["ShowWhatWaterMark"]));
+            }
+            set {
+                this["ShowWhatWaterMark"] = value;
+            }
+        }
+    }
+}
