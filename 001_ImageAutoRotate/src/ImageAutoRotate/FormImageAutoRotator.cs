@@ -108,7 +108,7 @@ namespace ImageAutoRotate
             toolStripStatusLabelLink.Text = "";
 
             //set destination folder
-            textBoxDestinationFolder.Text = OptionProperties.DirectoryImagesPath + @"\Digital Image Auto Rotate - Copy Images";
+            textBoxDestinationFolder.Text = OptionProperties.DirectoryImagesPath + Path.DirectorySeparatorChar + "Digital Image Auto Rotate - Copy Images";
 
             //set version name
             this.Text = OptionProperties.SoftwareName;
@@ -227,8 +227,9 @@ namespace ImageAutoRotate
                         {
                             img.RotateFlip(rotateType);
 
-                            //creating a bitmap from the image
-                            bmp = new Bitmap(img);
+                            //creating a bitmap from the image; a clone keeps the file's format,
+                            //which Mono's GDI+ needs to take the property items set below
+                            bmp = (Bitmap)img.Clone();
 
                             imgRotatedCounter = imgRotatedCounter + 1; //count image rotated
 
@@ -493,7 +494,7 @@ namespace ImageAutoRotate
             OptionProperties.DirectoryImagesPath = folderBrowserDialogImages.SelectedPath;
             ImageAutoRotator.Properties.Settings.Default.DirectoryImagesPath = folderBrowserDialogImages.SelectedPath;
 
-            textBoxDestinationFolder.Text = OptionProperties.DirectoryImagesPath + @"\Digital Image Auto Rotate - Copy Images";
+            textBoxDestinationFolder.Text = OptionProperties.DirectoryImagesPath + Path.DirectorySeparatorChar + "Digital Image Auto Rotate - Copy Images";
 
         }
 
@@ -518,12 +519,12 @@ namespace ImageAutoRotate
             if(OptionProperties.AllowSaveOnDifferentFolder == true)
             {
                 //create folder or save it on user folder
-                string appPath = OptionProperties.DirectoryImagesPath + "\\" + "Digital Image Auto Rotate - Copy Images";
+                string appPath = OptionProperties.DirectoryImagesPath + Path.DirectorySeparatorChar + "Digital Image Auto Rotate - Copy Images";
                 // CreateDirectory does nothing when the folder already exists, so repeated runs
                 // reuse the same copy folder.
                 Directory.CreateDirectory(appPath);
 
-                ImageAutoRotator.Properties.Settings.Default.FolderToSaveImages = appPath;
+                ImageAutoRotator.Properties.Settings.Default.DifferentFolder = appPath;
                 OptionProperties.FolderToSaveImages = appPath;
                 ImageAutoRotator.Properties.Settings.Default.Save();
             }
@@ -532,7 +533,7 @@ namespace ImageAutoRotate
                 // Without a separate folder the destination is the source folder, so processed
                 // files are saved over their originals.
                 OptionProperties.FolderToSaveImages = OptionProperties.DirectoryImagesPath;
-                ImageAutoRotator.Properties.Settings.Default.FolderToSaveImages = OptionProperties.FolderToSaveImages;
+                ImageAutoRotator.Properties.Settings.Default.DifferentFolder = OptionProperties.FolderToSaveImages;
                 ImageAutoRotator.Properties.Settings.Default.Save();
             }
 
@@ -713,14 +714,24 @@ namespace ImageAutoRotate
             // Settings and keeps the destination box in step with the source.
             ImageAutoRotator.Properties.Settings.Default.DirectoryImagesPath = textBoxImageFolder.Text;
             OptionProperties.DirectoryImagesPath = textBoxImageFolder.Text;
-            textBoxDestinationFolder.Text = textBoxImageFolder.Text + @"\Digital Image Auto Rotate - Copy Images";
-            OptionProperties.FolderToSaveImages = textBoxImageFolder.Text + @"\Digital Image Auto Rotate - Copy Images";
+            textBoxDestinationFolder.Text = textBoxImageFolder.Text + Path.DirectorySeparatorChar + "Digital Image Auto Rotate - Copy Images";
+            OptionProperties.FolderToSaveImages = textBoxImageFolder.Text + Path.DirectorySeparatorChar + "Digital Image Auto Rotate - Copy Images";
             ImageAutoRotator.Properties.Settings.Default.Save();
         }
 
         private void checkAndUpdateContextMenu()
         {
-
+            // Read from the settings, since OptionProperties is not read yet when Load calls this.
+            ShellContextMenu contextMenu = new ShellContextMenu();
+            string command = "\"" + Application.ExecutablePath + "\" \"%1\"";
+            if (ImageAutoRotator.Properties.Settings.Default.AllowContextMenu)
+            {
+                contextMenu.AddContextMenu("Digital Image Auto Rotate && Edit", command);
+            }
+            else
+            {
+                contextMenu.RemoveContextMenu("Digital Image Auto Rotate && Edit", command);
+            }
         }
 
         private void StartRotatingThread()
@@ -746,7 +757,7 @@ namespace ImageAutoRotate
                 {
                     // Only the file name is kept, so the copy lands directly in the copy folder
                     // under its own name.
-                    strFinalDestination = OptionProperties.FolderToSaveImages + "\\" + Path.GetFileName(s);
+                    strFinalDestination = OptionProperties.FolderToSaveImages + Path.DirectorySeparatorChar + Path.GetFileName(s);
                 }
 
                 RotateAndSaveImage(original, strFinalDestination);

@@ -866,10 +866,10 @@ namespace ImageAutoRotate
                 textBoxPortraitImagePath.Text = "";
                 textBoxLandscapeImagePath.Text = form.DialogResultFilePath;//path
                 ShowTextBoxTextFromItsEnd(this.textBoxLandscapeImagePath);
-                if (System.IO.File.Exists(Application.StartupPath + OptionProperties.FramePortraitFolder + '\\' + System.IO.Path.GetFileName(form.DialogResultFilePath)))
+                if (System.IO.File.Exists(Application.StartupPath + OptionProperties.FramePortraitFolder + System.IO.Path.DirectorySeparatorChar + System.IO.Path.GetFileName(form.DialogResultFilePath)))
                 {
                     checkBoxAllowAutomaticAdjustToPortraitImages.Checked = false;
-                    textBoxPortraitImagePath.Text = Application.StartupPath + OptionProperties.FramePortraitFolder + '\\' + System.IO.Path.GetFileName(form.DialogResultFilePath);
+                    textBoxPortraitImagePath.Text = Application.StartupPath + OptionProperties.FramePortraitFolder + System.IO.Path.DirectorySeparatorChar + System.IO.Path.GetFileName(form.DialogResultFilePath);
                     ShowTextBoxTextFromItsEnd(this.textBoxPortraitImagePath);
                 }
                 else

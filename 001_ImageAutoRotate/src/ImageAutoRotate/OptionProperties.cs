@@ -410,6 +410,17 @@ namespace ImageAutoRotate
         };
         #endregion
 
+        #region whatWaterMark
+        /// <summary>
+        /// Numbered as the items of the Options "Show What" combo: 0 Text, 1 Image.
+        /// </summary>
+        public enum whatWaterMark
+        {
+            text = 0,
+            image = 1
+        };
+        #endregion
+
         #region resolutionEnum
         /// <summary>
         /// Values start at 1, so zero names no member; each name spells width and height after a
@@ -734,8 +745,9 @@ namespace ImageAutoRotate
             //load the settings in the settings file and store them into local variables
             OptionProperties.AllowResize = ImageAutoRotator.Properties.Settings.Default.AllowResize;
             // Each line copies one saved user setting into the matching static field; the setting
-            // names match the property names except BoarderStyle, which reads BorderStyle, and
-            // SoftwareVersion, which reads version.
+            // names match the property names except BoarderStyle, which reads BorderStyle,
+            // SoftwareVersion, which reads CurrentVersion, AllowSaveOnDifferentFolder, which reads
+            // AllowSaveDifferentFolder, and FolderToSaveImages, which reads DifferentFolder.
             OptionProperties.AllowRotating = ImageAutoRotator.Properties.Settings.Default.AllowRotating;           
             OptionProperties.AllowImageFrameBorder = ImageAutoRotator.Properties.Settings.Default.AllowImageFrameBorder;
             OptionProperties.AllowBrushBorder = ImageAutoRotator.Properties.Settings.Default.AllowBrushBorder;
@@ -744,8 +756,8 @@ namespace ImageAutoRotate
             OptionProperties.DirectoryImagesPath = ImageAutoRotator.Properties.Settings.Default.DirectoryImagesPath;
             OptionProperties.ResizeMethod = ImageAutoRotator.Properties.Settings.Default.ResizeMethod;
             OptionProperties.ResolutionSelected = ImageAutoRotator.Properties.Settings.Default.ResolutionSelected;
-            OptionProperties.AllowSaveOnDifferentFolder = ImageAutoRotator.Properties.Settings.Default.AllowSaveOnDifferentFolder;
-            OptionProperties.FolderToSaveImages = ImageAutoRotator.Properties.Settings.Default.FolderToSaveImages;
+            OptionProperties.AllowSaveOnDifferentFolder = ImageAutoRotator.Properties.Settings.Default.AllowSaveDifferentFolder;
+            OptionProperties.FolderToSaveImages = ImageAutoRotator.Properties.Settings.Default.DifferentFolder;
 
             //context menu
             OptionProperties.AllowContextMenu = ImageAutoRotator.Properties.Settings.Default.AllowContextMenu;
@@ -789,7 +801,7 @@ namespace ImageAutoRotate
             SoftwareName = "Digital Image Auto Rotate & Edit";
             // Only the version comes from settings; the name and both messages are fixed text, and
             // the name also feeds the fallback code built in ReadCodeSettings.
-            SoftwareVersion = ImageAutoRotator.Properties.Settings.Default.version;
+            SoftwareVersion = ImageAutoRotator.Properties.Settings.Default.CurrentVersion;
             // The doubled ampersand shows as a single "&" in a Windows Forms label with mnemonics
             // on, where a lone "&" would underline the next letter instead.
             NotRegistered = "This is an unregistered version of\n\rDigital Image Auto Rotate && Edit.\n\rPlease Register!";

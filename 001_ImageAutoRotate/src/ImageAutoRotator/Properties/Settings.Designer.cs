@@ -387,7 +387,7 @@ namespace ImageAutoRotator.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("7")]
+        [global::System.Configuration.DefaultSettingValueAttribute("3")]
         public byte BorderStyle {
             get {
                 return ((byte)(this["BorderStyle"]));
@@ -406,6 +406,160 @@ namespace ImageAutoRotator.Properties {
             }
             set {
                 this["ShowWhatWaterMark"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string DirectoryImagesPath {
+            get {
+                return ((string)(this["DirectoryImagesPath"]));
+            }
+            set {
+                this["DirectoryImagesPath"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowImageFrameBorder {
+            get {
+                return ((bool)(this["AllowImageFrameBorder"]));
+            }
+            set {
+                this["AllowImageFrameBorder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowBrushBorder {
+            get {
+                return ((bool)(this["AllowBrushBorder"]));
+            }
+            set {
+                this["AllowBrushBorder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool AllowTileImageBorder {
+            get {
+                return ((bool)(this["AllowTileImageBorder"]));
+            }
+            set {
+                this["AllowTileImageBorder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/Templates/Tiles")]
+        public string TileImageFolder {
+            get {
+                return ((string)(this["TileImageFolder"]));
+            }
+            set {
+                this["TileImageFolder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/Templates/Frames")]
+        public string FrameImageFolder {
+            get {
+                return ((string)(this["FrameImageFolder"]));
+            }
+            set {
+                this["FrameImageFolder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/Templates/FramesPortrait")]
+        public string FramePortraitFolder {
+            get {
+                return ((string)(this["FramePortraitFolder"]));
+            }
+            set {
+                this["FramePortraitFolder"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int BorderTileWidth {
+            get {
+                return ((int)(this["BorderTileWidth"]));
+            }
+            set {
+                this["BorderTileWidth"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string TileImageUserPath {
+            get {
+                return ((string)(this["TileImageUserPath"]));
+            }
+            set {
+                this["TileImageUserPath"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string FrameLangscapeImageUserPath {
+            get {
+                return ((string)(this["FrameLangscapeImageUserPath"]));
+            }
+            set {
+                this["FrameLangscapeImageUserPath"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool AllowFrameAutoAdjustToPortrait {
+            get {
+                return ((bool)(this["AllowFrameAutoAdjustToPortrait"]));
+            }
+            set {
+                this["AllowFrameAutoAdjustToPortrait"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string FramePortraitImageUserPath {
+            get {
+                return ((string)(this["FramePortraitImageUserPath"]));
+            }
+            set {
+                this["FramePortraitImageUserPath"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=ImageAutoRotator;Integrated Security=True")]
+        public string ImageAutoRotatorConnectionString {
+            get {
+                return ((string)(this["ImageAutoRotatorConnectionString"]));
             }
         }
     }
