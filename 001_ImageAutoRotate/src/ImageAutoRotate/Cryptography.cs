@@ -34,8 +34,8 @@ namespace ImageAutoRotate
         }
 
         /// <summary>
-        /// A code that is not Base64, or that was made with another key, gives an empty text
-        /// instead of an error, since ReadCodeSettings tries every edition key in turn.
+        /// A code that is not Base64, not whole blocks, or made with another key gives an empty
+        /// text instead of an error, since ReadCodeSettings tries every edition key in turn.
         /// </summary>
         public static string DecryptString(string code, string key)
         {
@@ -48,11 +48,7 @@ namespace ImageAutoRotate
                     return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
                 }
             }
-            catch (FormatException)
-            {
-                return string.Empty;
-            }
-            catch (CryptographicException)
+            catch (Exception)
             {
                 return string.Empty;
             }
