@@ -63,6 +63,21 @@ namespace Tests
         }
 
         [Fact]
+        public void SavingTheFolderAtStartKeepsTheOtherSettings()
+        {
+            // A first start with a folder argument: no saved file yet, and a save before any read.
+            string settingsFiles = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (string file in Directory.GetFiles(settingsFiles, "user.config", SearchOption.AllDirectories).Where(f => f.Contains("Tests_"))) File.Delete(file);
+            ImageAutoRotator.Properties.Settings atStart = new ImageAutoRotator.Properties.Settings();
+            atStart.DirectoryImagesPath = folder;
+            atStart.Save();
+            ImageAutoRotator.Properties.Settings next = new ImageAutoRotator.Properties.Settings();
+            Assert.Equal(folder, next.DirectoryImagesPath);
+            Assert.Equal("1.3.3.0", next.CurrentVersion);
+            Assert.Equal(Color.Black, next.BorderColor);
+        }
+
+        [Fact]
         public void RotatingUndoesTheExifOrientation()
         {
             string file = SaveJpegWithOrientation(folder, "photo.jpg", 400, 200, Color.Red, Color.Blue, 6);
