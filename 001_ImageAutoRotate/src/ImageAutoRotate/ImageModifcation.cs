@@ -36,12 +36,19 @@ namespace ImageAutoRotate
         }
 
         /// <summary>
+        /// The image with both sides multiplied by the scale, at least one pixel each.
+        /// </summary>
+        private static Bitmap Scale(Image image, double scale)
+        {
+            return Copy(image, Math.Max(1, (int)Math.Round(image.Width * scale)), Math.Max(1, (int)Math.Round(image.Height * scale)));
+        }
+
+        /// <summary>
         /// Fits the image inside the resolution, keeping its aspect ratio.
         /// </summary>
         public Bitmap resizeImage(Image image, Size size)
         {
-            double scale = Math.Min((double)size.Width / image.Width, (double)size.Height / image.Height);
-            return Copy(image, Math.Max(1, (int)Math.Round(image.Width * scale)), Math.Max(1, (int)Math.Round(image.Height * scale)));
+            return Scale(image, Math.Min((double)size.Width / image.Width, (double)size.Height / image.Height));
         }
 
         /// <summary>
@@ -49,8 +56,7 @@ namespace ImageAutoRotate
         /// </summary>
         public Bitmap resizeImage(Image image, short percentageToReduce)
         {
-            double scale = (100 - percentageToReduce) / 100.0;
-            return Copy(image, Math.Max(1, (int)Math.Round(image.Width * scale)), Math.Max(1, (int)Math.Round(image.Height * scale)));
+            return Scale(image, (100 - percentageToReduce) / 100.0);
         }
 
         /// <summary>
