@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ImageAutoRotate;
 using Xunit;
@@ -70,6 +71,15 @@ namespace Tests
         [Fact]
         public void OkSavesTheControlsAndCancelLeavesTheSettings()
         {
+            foreach (Button button in new[] { Get<Button>(form, "buttonSave"), Get<Button>(form, "buttonDoNotSave") })
+            {
+                // Under Mono a button too short for its font draws no text at all.
+                using (Bitmap shot = new Bitmap(button.Width, button.Height))
+                {
+                    button.DrawToBitmap(shot, new Rectangle(Point.Empty, button.Size));
+                    Assert.Contains(Enumerable.Range(4, button.Width - 8), x => Enumerable.Range(4, button.Height - 8).Any(y => shot.GetPixel(x, y).GetBrightness() < 0.3));
+                }
+            }
             Get<TextBox>(form, "textBoxBoarderWidth").Text = "9";
             Get<ComboBox>(form, "comboBoxResizeRes").SelectedIndex = 0;
             Get<TextBox>(form, "textBoxPercentage").Text = "30";

@@ -64,6 +64,7 @@ namespace Tests
             {
                 Call(info, "FrmInfo_Load", null, EventArgs.Empty);
                 Assert.Equal(OptionProperties.NotRegistered, Get<Label>(info, "labelState").Text);
+                Assert.InRange(Get<Label>(info, "labelState").PreferredHeight, 1, Get<Label>(info, "labelState").Height);
                 foreach (string[] attempt in new[] { new[] { "", "" }, new[] { "not base64 %%", "Jane Doe" }, new[] { Convert.ToBase64String(new byte[16]), "Jane Doe" } })
                 {
                     Assert.Equal("The registration code is wrong.", Call(info, "Register", attempt[0], attempt[1]));
@@ -83,6 +84,7 @@ namespace Tests
                 Call(options, "checkBoxAllowRotating_CheckedChanged", null, EventArgs.Empty);
                 UnRegisteredMessage notice = Application.OpenForms.OfType<UnRegisteredMessage>().Single();
                 Assert.Equal(OptionProperties.NotRegistered, Get<Label>(notice, "labelMessage").Text);
+                Assert.InRange(Get<Label>(notice, "labelMessage").PreferredHeight, 1, Get<Label>(notice, "labelMessage").Height);
             }
         }
 

@@ -50,13 +50,13 @@ namespace ImageAutoRotate
             // 
             this.labelState.Location = new System.Drawing.Point(12, 32);
             this.labelState.Name = "labelState";
-            this.labelState.Size = new System.Drawing.Size(320, 50);
+            this.labelState.Size = new System.Drawing.Size(320, 80);
             this.labelState.TabIndex = 1;
             // 
             // labelName
             // 
             this.labelName.AutoSize = true;
-            this.labelName.Location = new System.Drawing.Point(12, 92);
+            this.labelName.Location = new System.Drawing.Point(12, 122);
             this.labelName.Name = "labelName";
             this.labelName.Size = new System.Drawing.Size(38, 13);
             this.labelName.TabIndex = 2;
@@ -64,7 +64,7 @@ namespace ImageAutoRotate
             // 
             // textBoxName
             // 
-            this.textBoxName.Location = new System.Drawing.Point(60, 89);
+            this.textBoxName.Location = new System.Drawing.Point(60, 119);
             this.textBoxName.Name = "textBoxName";
             this.textBoxName.Size = new System.Drawing.Size(272, 20);
             this.textBoxName.TabIndex = 3;
@@ -72,7 +72,7 @@ namespace ImageAutoRotate
             // labelCode
             // 
             this.labelCode.AutoSize = true;
-            this.labelCode.Location = new System.Drawing.Point(12, 118);
+            this.labelCode.Location = new System.Drawing.Point(12, 148);
             this.labelCode.Name = "labelCode";
             this.labelCode.Size = new System.Drawing.Size(35, 13);
             this.labelCode.TabIndex = 4;
@@ -80,14 +80,14 @@ namespace ImageAutoRotate
             // 
             // textBoxCode
             // 
-            this.textBoxCode.Location = new System.Drawing.Point(60, 115);
+            this.textBoxCode.Location = new System.Drawing.Point(60, 145);
             this.textBoxCode.Name = "textBoxCode";
             this.textBoxCode.Size = new System.Drawing.Size(272, 20);
             this.textBoxCode.TabIndex = 5;
             // 
             // buttonRegister
             // 
-            this.buttonRegister.Location = new System.Drawing.Point(176, 145);
+            this.buttonRegister.Location = new System.Drawing.Point(176, 175);
             this.buttonRegister.Name = "buttonRegister";
             this.buttonRegister.Size = new System.Drawing.Size(75, 23);
             this.buttonRegister.TabIndex = 6;
@@ -97,7 +97,7 @@ namespace ImageAutoRotate
             // 
             // buttonClose
             // 
-            this.buttonClose.Location = new System.Drawing.Point(257, 145);
+            this.buttonClose.Location = new System.Drawing.Point(257, 175);
             this.buttonClose.Name = "buttonClose";
             this.buttonClose.Size = new System.Drawing.Size(75, 23);
             this.buttonClose.TabIndex = 7;
@@ -109,7 +109,7 @@ namespace ImageAutoRotate
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(344, 180);
+            this.ClientSize = new System.Drawing.Size(344, 210);
             this.Controls.Add(this.buttonClose);
             this.Controls.Add(this.buttonRegister);
             this.Controls.Add(this.textBoxCode);

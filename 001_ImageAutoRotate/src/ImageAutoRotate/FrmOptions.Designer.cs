@@ -655,7 +655,7 @@ namespace ImageAutoRotate
             this.buttonDoNotSave.Location = new System.Drawing.Point(108, 607);
             this.buttonDoNotSave.Margin = new System.Windows.Forms.Padding(2);
             this.buttonDoNotSave.Name = "buttonDoNotSave";
-            this.buttonDoNotSave.Size = new System.Drawing.Size(81, 19);
+            this.buttonDoNotSave.Size = new System.Drawing.Size(81, 23);
             this.buttonDoNotSave.TabIndex = 1;
             this.buttonDoNotSave.Text = "Cancel";
             this.buttonDoNotSave.UseVisualStyleBackColor = true;
@@ -666,7 +666,7 @@ namespace ImageAutoRotate
             this.buttonSave.Location = new System.Drawing.Point(344, 607);
             this.buttonSave.Margin = new System.Windows.Forms.Padding(2);
             this.buttonSave.Name = "buttonSave";
-            this.buttonSave.Size = new System.Drawing.Size(75, 19);
+            this.buttonSave.Size = new System.Drawing.Size(75, 23);
             this.buttonSave.TabIndex = 2;
             this.buttonSave.Text = "OK";
             this.buttonSave.UseVisualStyleBackColor = true;

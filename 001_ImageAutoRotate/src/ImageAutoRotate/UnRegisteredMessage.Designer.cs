@@ -36,13 +36,13 @@ namespace ImageAutoRotate
             // 
             this.labelMessage.Location = new System.Drawing.Point(12, 12);
             this.labelMessage.Name = "labelMessage";
-            this.labelMessage.Size = new System.Drawing.Size(270, 60);
+            this.labelMessage.Size = new System.Drawing.Size(270, 80);
             this.labelMessage.TabIndex = 0;
             this.labelMessage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // buttonOK
             // 
-            this.buttonOK.Location = new System.Drawing.Point(109, 80);
+            this.buttonOK.Location = new System.Drawing.Point(109, 100);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new System.Drawing.Size(75, 23);
             this.buttonOK.TabIndex = 1;
@@ -55,7 +55,7 @@ namespace ImageAutoRotate
             this.AcceptButton = this.buttonOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(294, 115);
+            this.ClientSize = new System.Drawing.Size(294, 135);
             this.Controls.Add(this.buttonOK);
             this.Controls.Add(this.labelMessage);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
