@@ -104,6 +104,36 @@ namespace Tests
         }
 
         [Fact]
+        public void PrintPreviewNeedsWholeSizesAndTakesThemWithoutALayout()
+        {
+            List<string> shown = new List<string>();
+            using (PrintPreview form = Open(folder, false))
+            using (Timer closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(dialog.GetType().Name);
+                        dialog.Close();
+                    }
+                };
+                closer.Start();
+                Pick(form, 0);
+                Get<TextBox>(form, "textBoxYourImagesWidth").Text = "";
+                Call(form, "button2_Click", null, EventArgs.Empty);
+                Pick(form, 1);
+                Pick(form, 0);
+                Assert.Equal("", Get<TextBox>(form, "textBoxYourImagesWidth").Text);
+                Get<ListView>(form, "listViewPrintLayouts").Items[0].Selected = false;
+                Get<TextBox>(form, "textBoxYourImagesWidth").Text = "300";
+                Call(form, "button2_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(new[] { "MessageBoxForm", "CoolPrintPreviewDialog" }, shown);
+            Assert.Equal("360X254", CoolPrintPreview.Properties.Settings.Default.LayoutMagents);
+        }
+
+        [Fact]
         public void AMissingFolderGivesOneEmptyPage()
         {
             using (PrintPreview form = Open(folder, false))

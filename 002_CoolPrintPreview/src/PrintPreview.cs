@@ -101,19 +101,21 @@ namespace CoolPrintPreview
         int previousSelectedListViewIndex=-1;
         private void button2_Click(object sender, EventArgs e)
         {
-            if ( string.IsNullOrWhiteSpace(textBoxYourImagesHeight.Text) ||
-                string.IsNullOrWhiteSpace(textBoxYourImagesWidth.Text))
+            int width, height;
+            if ( !int.TryParse(textBoxYourImagesHeight.Text, out height) ||
+                !int.TryParse(textBoxYourImagesWidth.Text, out width))
             {
-                if (listViewPrintLayouts.SelectedItems.Count == 0)
-                {
-                    MessageBox.Show("Oh no! Please select a layout or your own custome image size.", "Print Preview", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    return;
-                }
+                MessageBox.Show("Oh no! Please select a layout or your own custome image size.", "Print Preview", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
             }
             // Saving writes the width and height boxes into the selected item's tag first, so all
-            // three layouts are persisted with the current edit.
-            SaveSetting();
-            using (CoolPrintPreviewDialog dialog = new CoolPrintPreviewDialog(null, currentImagesPath,new Size( Convert.ToInt32(textBoxYourImagesWidth.Text),Convert.ToInt32(textBoxYourImagesHeight.Text)), checkBoxRotateFromPortraitToLandscape.Checked, checkboxAutomaticRotateLandscapeToPortrait.Checked))
+            // three layouts are persisted with the current edit; with no layout selected the sizes
+            // are used as they are.
+            if (listViewPrintLayouts.SelectedItems.Count > 0)
+            {
+                SaveSetting();
+            }
+            using (CoolPrintPreviewDialog dialog = new CoolPrintPreviewDialog(null, currentImagesPath,new Size(width, height), checkBoxRotateFromPortraitToLandscape.Checked, checkboxAutomaticRotateLandscapeToPortrait.Checked))
             {
                 // Paper, margins and orientation go onto printDocument1 before it is handed to the
                 // dialog, so the preview opens with them.
@@ -168,8 +170,11 @@ namespace CoolPrintPreview
                 string[] sp = size.Split('X');
                 textBoxYourImagesWidth.Text = sp[0];
                 textBoxYourImagesHeight.Text = sp[1];
-                YourImageSize.Width = Convert.ToInt32(sp[0]);
-                YourImageSize.Height = Convert.ToInt32(sp[1]);
+                // A size box left empty before switching layouts comes back empty, as size 0.
+                int width, height;
+                int.TryParse(sp[0], out width);
+                int.TryParse(sp[1], out height);
+                YourImageSize = new Size(width, height);
                 previousSelectedListViewIndex = ls.SelectedItems[0].Index;
             }
         }
