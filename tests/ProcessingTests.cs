@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using ImageAutoRotate;
 using Xunit;
@@ -75,6 +76,25 @@ namespace Tests
             Assert.Equal(folder, next.DirectoryImagesPath);
             Assert.Equal("1.3.3.0", next.CurrentVersion);
             Assert.Equal(Color.Black, next.BorderColor);
+        }
+
+        [Fact]
+        public void TheProcessButtonStartsARunThatAnotherPressCancels()
+        {
+            // The frame border is off, so the portrait frame, here not set, is not loaded.
+            OptionProperties.AllowFrameAutoAdjustToPortrait = false;
+            SaveImage(folder, "a.png", 3000, 2000, Color.Green);
+            SaveImage(folder, "b.png", 3000, 2000, Color.Green);
+            Get<TextBox>(form, "textBoxImageFolder").Text = folder;
+            Call(form, "toolStripButProcessImages_Click", null, EventArgs.Empty);
+            Call(form, "toolStripButProcessImages_Click", null, EventArgs.Empty);
+            // Pressed again while the cancelled run still works on its first file: no second run.
+            Call(form, "toolStripButProcessImages_Click", null, EventArgs.Empty);
+            bool running = Get<bool>(form, "imageProcessThreadRunning");
+            Set(form, "imageProcessThreadRunning", false);
+            Get<Thread>(form, "imageProcessThread").Join();
+            Assert.False(running);
+            Assert.Equal(1, Get<ProgressBar>(form, "progressBarImages").Value);
         }
 
         [Fact]

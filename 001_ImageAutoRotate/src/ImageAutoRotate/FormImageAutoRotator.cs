@@ -165,6 +165,9 @@ namespace ImageAutoRotate
             // Loads the source file; img is replaced by each later step that returns a new image,
             // so it always holds the latest result.
             Bitmap img = (Bitmap)System.Drawing.Image.FromFile(input);
+            // The loaded image keeps its file open, so it is released before a result is saved
+            // over it.
+            Bitmap sourceImg = img;
 
             // All property items are captured before any change so they can be written back onto
             // the final image before saving.
@@ -390,18 +393,24 @@ namespace ImageAutoRotate
                 EncoderParameters myEncoderParameters = new EncoderParameters(1);
                 ImageCodecInfo myImageCodecInfo = null;
 
-                // The codec is chosen by the extension found in the file name, checked in lower
-                // case, so photo.JPG selects image/jpeg. The .tif test also catches .tiff, and the
-                // folder filter means one of these branches always matches.
-                if (Path.GetFileName(output).ToLower().Contains(".jpg") || Path.GetFileName(output).ToLower().Contains(".jpeg")) { myImageCodecInfo = GetEncoderInfo("image/jpeg"); }
-                else if (Path.GetFileName(output).ToLower().Contains(".tif") || Path.GetFileName(output).ToLower().Contains(".tiff")) { myImageCodecInfo = GetEncoderInfo("image/tiff"); }
-                else if (Path.GetFileName(output).ToLower().Contains(".gif")) { myImageCodecInfo = GetEncoderInfo("image/gif"); }
-                else if (Path.GetFileName(output).ToLower().Contains(".bmp")) { myImageCodecInfo = GetEncoderInfo("image/bmp"); }
-                else if (Path.GetFileName(output).ToLower().Contains(".png")) { myImageCodecInfo = GetEncoderInfo("image/png"); }
+                // The codec is chosen by the file's extension, checked in lower case, so photo.JPG
+                // selects image/jpeg; the folder filter means one of these branches always matches.
+                if (Path.GetExtension(output).ToLower() == ".jpg" || Path.GetExtension(output).ToLower() == ".jpeg") { myImageCodecInfo = GetEncoderInfo("image/jpeg"); }
+                else if (Path.GetExtension(output).ToLower() == ".tif" || Path.GetExtension(output).ToLower() == ".tiff") { myImageCodecInfo = GetEncoderInfo("image/tiff"); }
+                else if (Path.GetExtension(output).ToLower() == ".gif") { myImageCodecInfo = GetEncoderInfo("image/gif"); }
+                else if (Path.GetExtension(output).ToLower() == ".bmp") { myImageCodecInfo = GetEncoderInfo("image/bmp"); }
+                else if (Path.GetExtension(output).ToLower() == ".png") { myImageCodecInfo = GetEncoderInfo("image/png"); }
 
                 myEncoderParameters.Param[0] = myEncoderParameter;
-                
-                img.Save(output, myImageCodecInfo, myEncoderParameters);
+
+                // Encoded in memory first, so the images read from the source file, the rotated
+                // clone among them, are released before the file is written.
+                MemoryStream encoded = new MemoryStream();
+                img.Save(encoded, myImageCodecInfo, myEncoderParameters);
+                sourceImg.Dispose();
+                bmp.Dispose();
+                img.Dispose();
+                File.WriteAllBytes(output, encoded.ToArray());
             }
             else if (OptionProperties.AllowSaveOnDifferentFolder == true)
             {
@@ -503,12 +512,17 @@ namespace ImageAutoRotate
         /// worker checks it after each file.
         /// </summary>
         private bool imageProcessThreadRunning = false;
+        /// <summary>
+        /// The worker of the last run; while it is still alive after a cancel, a click starts no
+        /// second run.
+        /// </summary>
+        private Thread imageProcessThread = null;
 
         //start rotating
         private void toolStripButProcessImages_Click(object sender, EventArgs e)
         {
             //if thread is running, pressing the button will cancel the process
-            if (imageProcessThreadRunning == true) { imageProcessThreadRunning = false; return; }
+            if (imageProcessThreadRunning == true || (imageProcessThread != null && imageProcessThread.IsAlive)) { imageProcessThreadRunning = false; return; }
             
             //if there is no directory
             if (textBoxImageFolder.Text == "") { MessageBox.Show("Please select directory of your images.", "No path selected", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
@@ -574,7 +588,7 @@ namespace ImageAutoRotate
                 ImageLandScapeFrameBorder = System.Drawing.Image.FromFile(OptionProperties.FrameLangscapeImageUserPath);
             }
 
-            if (OptionProperties.AllowFrameAutoAdjustToPortrait == false)
+            if (OptionProperties.AllowImageFrameBorder == true && OptionProperties.AllowFrameAutoAdjustToPortrait == false)
             {
                 ImagePortraitFrameBorder = System.Drawing.Image.FromFile(OptionProperties.FramePortraitImageUserPath);
             }
@@ -586,12 +600,12 @@ namespace ImageAutoRotate
 
 
             // Processing runs on a separate thread that updates controls directly, which works
-            // because cross-thread call checks were turned off in Load.
+            // because cross-thread call checks were turned off in Load. The flag is set before the
+            // start, so a worker that finishes at once still resets it.
             ThreadStart childref = new ThreadStart(StartRotatingThread);
-            Thread thread2 = new Thread(childref);
-            thread2.Start();
-
+            imageProcessThread = new Thread(childref);
             imageProcessThreadRunning = true;
+            imageProcessThread.Start();
 
 
         }
@@ -803,7 +817,10 @@ namespace ImageAutoRotate
 
         private void DisposeUnusedObjects()
         {
-            ImagePortraitFrameBorder = null;
+            ImageLandScapeFrameBorder?.Dispose();
+            ImagePortraitFrameBorder?.Dispose();
+            ImageTileBorder?.Dispose();
+            ImageLandScapeFrameBorder = null;
             ImagePortraitFrameBorder = null;
             ImageTileBorder = null;        
         }
