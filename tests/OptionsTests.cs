@@ -66,6 +66,12 @@ namespace Tests
             Bitmap preview = (Bitmap)Get<PictureBox>(form, "pictureBoxPreview").Image;
             Assert.True(Near(Color.Red, preview.GetPixel(5, 5)));
             Assert.False(Near(Color.Red, preview.GetPixel(30, 30)));
+
+            // A width that is no whole number draws no border, with or without a watermark.
+            Get<CheckBox>(form, "checkBoxEnableWatermark").Checked = true;
+            Get<TextBox>(form, "textBoxBoarderWidth").Text = "2.5";
+            Call(form, "ButRefreshPreview_Click", null, EventArgs.Empty);
+            Assert.False(Near(Color.Red, ((Bitmap)Get<PictureBox>(form, "pictureBoxPreview").Image).GetPixel(5, 5)));
         }
 
         [Fact]
@@ -88,14 +94,28 @@ namespace Tests
             Assert.Equal(9, OptionProperties.BorderWidth);
             Assert.Equal((short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.PercentageOfSize, OptionProperties.ResizeMethod);
             Assert.Equal(30, OptionProperties.PercentageToReduce);
+            Assert.Equal(0.8, ImageAutoRotator.Properties.Settings.Default.WaterMarkOpacity);
 
             using (FrmOptions again = new FrmOptions())
             {
                 Call(again, "FrmOptions_Load", null, EventArgs.Empty);
                 Get<TextBox>(again, "textBoxBoarderWidth").Text = "20";
+                Get<CheckBox>(again, "checkBoxEnableImageReszing").Checked = !OptionProperties.AllowResize;
                 Call(again, "buttonDoNotSave_Click", null, EventArgs.Empty);
             }
             Assert.Equal(9, ImageAutoRotator.Properties.Settings.Default.BorderWidth);
+            Assert.Equal(ImageAutoRotator.Properties.Settings.Default.AllowResize, OptionProperties.AllowResize);
+
+            // Numbers out of range or no numbers at all keep the saved values.
+            using (FrmOptions again = new FrmOptions())
+            {
+                Call(again, "FrmOptions_Load", null, EventArgs.Empty);
+                Get<TextBox>(again, "textBoxBoarderWidth").Text = "300";
+                Get<TextBox>(again, "textBoxPercentage").Text = "abc";
+                Call(again, "buttonSave_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(9, OptionProperties.BorderWidth);
+            Assert.Equal(30, OptionProperties.PercentageToReduce);
         }
 
         [Fact]

@@ -40,9 +40,12 @@ namespace ImageAutoRotate
             Settings.Default.AllowRotating = checkBoxAllowRotating.Checked;
             Settings.Default.AllowResize = checkBoxEnableImageReszing.Checked;
             Settings.Default.ResolutionSelected = Convert.ToInt16(comboBoxResizeRes.SelectedIndex);
-            // Convert.ToInt16 throws on empty or non-numeric text and overflows past 32767; an
-            // exception here ends the handler before Save, so nothing is persisted.
-            Settings.Default.PercentageToReduce = Convert.ToInt16(textBoxPercentage.Text);
+            // Empty or non-numeric text, or a number past 32767, keeps the saved value.
+            short percentage;
+            if (Int16.TryParse(textBoxPercentage.Text, out percentage))
+            {
+                Settings.Default.PercentageToReduce = percentage;
+            }
             Settings.Default.AllowWaterMark = checkBoxEnableWatermark.Checked;
             // With nothing selected, SelectedIndex is -1, and the byte cast turns it into 255.
             Settings.Default.ShowWhatWaterMark = (byte)comboBoxShowWhatWaterMark.SelectedIndex;
@@ -65,9 +68,12 @@ namespace ImageAutoRotate
 
             Settings.Default.WaterMarkImageFile = textBoxWaterMarkImage.Text;
             Settings.Default.AllowBorder = checkBoxAllowBorder.Checked;
-            // Convert.ToByte accepts only 0 to 255 and throws on anything else, including an empty
-            // box.
-            Settings.Default.BorderWidth = Convert.ToByte(textBoxBoarderWidth.Text);
+            // Only 0 to 255 is taken; anything else, including an empty box, keeps the saved value.
+            byte borderWidth;
+            if (Byte.TryParse(textBoxBoarderWidth.Text, out borderWidth))
+            {
+                Settings.Default.BorderWidth = borderWidth;
+            }
             Settings.Default.BorderColor = colorDialogBoarderColor.Color;
             Settings.Default.BorderStyle = (byte)comboBoxBorderStyle.SelectedIndex;
             Settings.Default.AllowContextMenu = checkBoxContextMenu.Checked;
@@ -163,8 +169,8 @@ namespace ImageAutoRotate
             checkBoxEnableWatermark.Checked = OptionProperties.AllowWaterMark ;
             comboBoxShowWhatWaterMark.SelectedIndex = OptionProperties.ShowWhatWaterMark;
             // NumericUpDown keeps its default 0 to 100 range, and a value outside it throws.
-            // Convert.ToInt32 rounds, so the stored default 0.8 shows as 1.
-            numericUpDownOpacity.Value = Convert.ToInt32(OptionProperties.WaterMarkOpacity);
+            // The stored opacity is kept exactly, so Save writes the same value back.
+            numericUpDownOpacity.Value = Convert.ToDecimal(OptionProperties.WaterMarkOpacity);
             fontDialog1.Font = OptionProperties.WaterMarkFont;
             colorDialogWaterMarkColor.Color = OptionProperties.WaterMarkColor;
 
@@ -178,14 +184,9 @@ namespace ImageAutoRotate
                 }
             }
 
-            if (OptionProperties.ShowWhatWaterMark == 0)
-            {
-                textBoxWaterMarkText.Text = OptionProperties.WaterMarkText;
-            }
-            else if(OptionProperties.ShowWhatWaterMark == 1)
-            {
-                textBoxWaterMarkImage.Text = OptionProperties.WaterMarkImageFile;
-            }
+            // Both are filled whichever watermark is shown, since Save stores both.
+            textBoxWaterMarkText.Text = OptionProperties.WaterMarkText;
+            textBoxWaterMarkImage.Text = OptionProperties.WaterMarkImageFile;
 
             // This must run after the font, colour and text fields above are loaded, because the
             // preview reads them.
@@ -225,6 +226,8 @@ namespace ImageAutoRotate
 
         private void buttonDoNotSave_Click(object sender, EventArgs e)
         {
+            // The check-box handlers already changed OptionProperties; the saved values come back.
+            OptionProperties.ReadSettings();
             Close();
         }
 
@@ -424,6 +427,7 @@ namespace ImageAutoRotate
                 Rectangle rect = new Rectangle(0, 0, tmpSize.Width, tmpSize.Height);
                 Graphics gfx = Graphics.FromImage(bmp);
                 gfx.DrawImage(pictureBoxBorderSample.Image, new Point(Convert.ToInt32(textBoxBoarderWidth.Text), Convert.ToInt32(textBoxBoarderWidth.Text)));
+                gfx.Dispose();
 
                 // Combo indexes 0 to 5 line up with ButtonBorderStyle None, Dotted, Dashed, Solid,
                 // Inset and Outset, so reordering the items changes the style drawn.
@@ -478,6 +482,7 @@ namespace ImageAutoRotate
                     // the clipboard.
                     Clipboard.SetDataObject(oldData);
                 }
+                bmp.Dispose();
             }
         }
 

@@ -61,8 +61,8 @@ namespace ImageAutoRotate
         /// <summary>
         /// Copies every control into the application settings, persists them with Save, then calls
         /// OptionProperties.ReadSettings so the rest of the program sees the new values before the
-        /// form closes. The Convert calls on the percentage and width boxes throw on non-numeric or
-        /// out-of-range text, which ends the handler before Save is reached.
+        /// form closes. Text in the percentage and width boxes that is not a whole number in range
+        /// leaves that saved value as it was.
         /// </summary>
         private void buttonSave_Click(object sender, EventArgs e)
         {
@@ -70,9 +70,13 @@ namespace ImageAutoRotate
             ImageAutoRotator.Properties.Settings.Default.AllowResize = checkBoxEnableImageReszing.Checked;
             // SelectedIndex is -1 when nothing is selected, and the short cast keeps -1 as is.
             ImageAutoRotator.Properties.Settings.Default.ResolutionSelected = (short)comboBoxResizeRes.SelectedIndex;
-            // The text must parse as a 16-bit integer; for example, "50" stores 50 and "40000"
-            // throws OverflowException.
-            ImageAutoRotator.Properties.Settings.Default.PercentageToReduce = Convert.ToInt16(textBoxPercentage.Text);
+            // The text must parse as a 16-bit integer; for example, "50" stores 50, while "40000"
+            // or an empty box keeps the saved value.
+            short percentage;
+            if (Int16.TryParse(textBoxPercentage.Text, out percentage))
+            {
+                ImageAutoRotator.Properties.Settings.Default.PercentageToReduce = percentage;
+            }
             
             ImageAutoRotator.Properties.Settings.Default.AllowWaterMark = checkBoxEnableWatermark.Checked;
             ImageAutoRotator.Properties.Settings.Default.ShowWhatWaterMark = (byte)comboBoxShowWhatWaterMark.SelectedIndex;
@@ -88,14 +92,22 @@ namespace ImageAutoRotate
             ImageAutoRotator.Properties.Settings.Default.WaterMarkImageFile = textBoxWaterMarkImage.Text;
 
             ImageAutoRotator.Properties.Settings.Default.AllowBorder = checkBoxAllowBorder.Checked;
-            // The width must fit in a byte, 0 to 255; for example, "300" throws OverflowException.
-            ImageAutoRotator.Properties.Settings.Default.BorderWidth = Convert.ToByte(textBoxBoarderWidth.Text);
+            // The width must fit in a byte, 0 to 255; for example, "300" keeps the saved width.
+            byte borderWidth;
+            if (Byte.TryParse(textBoxBoarderWidth.Text, out borderWidth))
+            {
+                ImageAutoRotator.Properties.Settings.Default.BorderWidth = borderWidth;
+            }
             ImageAutoRotator.Properties.Settings.Default.BorderColor = this.colorDialogBoarderColor.Color;
             ImageAutoRotator.Properties.Settings.Default.AllowBrushBorder = checkBoxAllowBrushBorder.Checked;
             ImageAutoRotator.Properties.Settings.Default.AllowImageFrameBorder = checkBoxAllowImageFrameBorder.Checked;
             ImageAutoRotator.Properties.Settings.Default.AllowTileImageBorder = checkBoxAllowImageTileBorder.Checked;
             ImageAutoRotator.Properties.Settings.Default.BorderStyle = (byte)comboBoxBorderStyle.SelectedIndex;
-            ImageAutoRotator.Properties.Settings.Default.BorderTileWidth = Convert.ToInt32(textBoxTileBorderWidthPixels.Text);
+            int tileWidth;
+            if (Int32.TryParse(textBoxTileBorderWidthPixels.Text, out tileWidth))
+            {
+                ImageAutoRotator.Properties.Settings.Default.BorderTileWidth = tileWidth;
+            }
             ImageAutoRotator.Properties.Settings.Default.TileImageUserPath = textBoxImageTileBorderPath.Text;
             ImageAutoRotator.Properties.Settings.Default.FrameLangscapeImageUserPath = textBoxLandscapeImagePath.Text;
             ImageAutoRotator.Properties.Settings.Default.FramePortraitImageUserPath = textBoxPortraitImagePath.Text;
@@ -244,10 +256,10 @@ namespace ImageAutoRotate
             // Raises comboBoxShowWhatWaterMark_SelectedIndexChanged, which runs
             // fillFontDialogAndPreview before the font and text below are loaded.
             comboBoxShowWhatWaterMark.SelectedIndex = OptionProperties.ShowWhatWaterMark;
-            // Convert.ToInt32 rounds the stored opacity, with halves going to even. The
-            // NumericUpDown throws if the result lies outside its Minimum to Maximum range, which
-            // the designer leaves at the defaults 0 to 100.
-            numericUpDownOpacity.Value = Convert.ToInt32(OptionProperties.WaterMarkOpacity);
+            // The stored opacity is kept exactly, so OK saves the same value back. The
+            // NumericUpDown throws if it lies outside its Minimum to Maximum range, which the
+            // designer leaves at the defaults 0 to 100.
+            numericUpDownOpacity.Value = Convert.ToDecimal(OptionProperties.WaterMarkOpacity);
             fontDialog1.Font = OptionProperties.WaterMarkFont;
             colorDialogWaterMarkColor.Color = OptionProperties.WaterMarkColor;
             // Every control in panel1 is treated as a RadioButton with a Tag. The button whose Tag
@@ -335,7 +347,9 @@ namespace ImageAutoRotate
         private void buttonDoNotSave_Click(object sender, EventArgs e)
         {
             // Closes without writing settings. Flags that the check-box handlers already wrote
-            // into OptionProperties, such as AllowResize and AllowBorder, are not reverted.
+            // into OptionProperties, such as AllowResize and AllowBorder, are read back from the
+            // saved settings.
+            OptionProperties.ReadSettings();
             this.Close();
         }
         #endregion
@@ -523,34 +537,39 @@ namespace ImageAutoRotate
         }
 
         /// <summary>
-        /// Draws the brush border only when the width text parses as a number. The text is then
-        /// converted again with Convert.ToInt32 and divided by 8 using integer division; for
-        /// example, "20" gives 2 and "7" gives 0. A value such as "2.5" passes TryParse but makes
-        /// Convert.ToInt32 throw.
+        /// Draws the brush border only when the width text parses as a whole number. That number is
+        /// divided by 8 using integer division; for example, "20" gives 2 and "7" gives 0, while
+        /// "2.5" draws no border.
         /// </summary>
         private Image ModifyBorderSamplePictureBox(Image ImagePreview)
         {
-            double boarderWidth;
-            bool result = Double.TryParse(this.textBoxBoarderWidth.Text, out boarderWidth);
+            int boarderWidth;
+            bool result = Int32.TryParse(this.textBoxBoarderWidth.Text, out boarderWidth);
             if (result)
             {
                 // The style index is cast directly to ButtonBorderStyle, whose members None,
                 // Dotted, Dashed, Solid, Inset and Outset have values 0 to 5 in the same order as
                 // the combo items. An index of -1 is passed through as is.
-                ImagePreview = im.DrawBorderWithStyles((Bitmap)ImagePreview, this.colorDialogBoarderColor.Color, Convert.ToInt32(this.textBoxBoarderWidth.Text) / 8, (ButtonBorderStyle)this.comboBoxBorderStyle.SelectedIndex);
+                ImagePreview = im.DrawBorderWithStyles((Bitmap)ImagePreview, this.colorDialogBoarderColor.Color, boarderWidth / 8, (ButtonBorderStyle)this.comboBoxBorderStyle.SelectedIndex);
             }
             return ImagePreview;
         }
 
         /// <summary>
         /// Runs only when a tile path is set. The tile image is loaded from disk on every preview,
-        /// and the width is divided by 8 using integer division; for example, "64" gives 8.
+        /// and the width is divided by 8 using integer division; for example, "64" gives 8, and
+        /// text that is no whole number gives 0.
         /// </summary>
         private Image ModifyTileBorderPictureBox(Image ImagePreview)
         {
             if (!String.IsNullOrEmpty(textBoxImageTileBorderPath.Text))
             {
-                ImagePreview = im.DrawBorderTileBorder((Bitmap)ImagePreview, Bitmap.FromFile(textBoxImageTileBorderPath.Text), Convert.ToInt32(this.textBoxTileBorderWidthPixels.Text) / 8);
+                int tileWidth;
+                Int32.TryParse(this.textBoxTileBorderWidthPixels.Text, out tileWidth);
+                using (Image tile = Bitmap.FromFile(textBoxImageTileBorderPath.Text))
+                {
+                    ImagePreview = im.DrawBorderTileBorder((Bitmap)ImagePreview, tile, tileWidth / 8);
+                }
             }
             return ImagePreview;
         }
@@ -563,7 +582,10 @@ namespace ImageAutoRotate
         {
             if (!String.IsNullOrEmpty(textBoxLandscapeImagePath.Text))
             {
-                ImagePreview = im.DrawBorderFrames((Bitmap)ImagePreview, Bitmap.FromFile(textBoxLandscapeImagePath.Text));
+                using (Image frame = Bitmap.FromFile(textBoxLandscapeImagePath.Text))
+                {
+                    ImagePreview = im.DrawBorderFrames((Bitmap)ImagePreview, frame);
+                }
             }
             return ImagePreview;
         }
@@ -582,8 +604,8 @@ namespace ImageAutoRotate
         /// <summary>
         /// Gives the watermark calls the same eighth-scaled width that the border step drew. That
         /// is the brush width when the brush border is on, otherwise the tile width when the tile
-        /// border is on, and 0 for frame borders or when borders are disabled; for example, a tile
-        /// width of "64" with tiles on gives 8.
+        /// border is on, and 0 for frame borders, when borders are disabled or when the width is
+        /// no whole number; for example, a tile width of "64" with tiles on gives 8.
         /// </summary>
         private int getBorderWidthForWaterMarkBorderParameter()
         {
@@ -592,12 +614,13 @@ namespace ImageAutoRotate
             {
                 if (this.checkBoxAllowBrushBorder.Checked)
                 {
-                    borderWidthSize = Convert.ToInt32(this.textBoxBoarderWidth.Text) / 8;
+                    Int32.TryParse(this.textBoxBoarderWidth.Text, out borderWidthSize);
                 }
                 else if (this.checkBoxAllowImageTileBorder.Checked)
                 {
-                    borderWidthSize = Convert.ToInt32(this.textBoxTileBorderWidthPixels.Text) / 8;
+                    Int32.TryParse(this.textBoxTileBorderWidthPixels.Text, out borderWidthSize);
                 }
+                borderWidthSize = borderWidthSize / 8;
             }
             return borderWidthSize;
         }
@@ -610,8 +633,10 @@ namespace ImageAutoRotate
         {
             string method = getRadioPostion();
             int borderWidthSize = getBorderWidthForWaterMarkBorderParameter();
-            Font f = new Font(fontDialog1.Font.FontFamily, fontDialog1.Font.Size / 8, fontDialog1.Font.Style);
-            ImagePreview = im.mark((Bitmap)ImagePreview, textBoxWaterMarkText.Text, (double)this.numericUpDownOpacity.Value, f,this.colorDialogWaterMarkColor.Color, method, false, borderWidthSize);
+            using (Font f = new Font(fontDialog1.Font.FontFamily, fontDialog1.Font.Size / 8, fontDialog1.Font.Style))
+            {
+                ImagePreview = im.mark((Bitmap)ImagePreview, textBoxWaterMarkText.Text, (double)this.numericUpDownOpacity.Value, f,this.colorDialogWaterMarkColor.Color, method, false, borderWidthSize);
+            }
             return ImagePreview;
         }
 
@@ -667,6 +692,11 @@ namespace ImageAutoRotate
                 }
             }
 
+            // The previous preview is released before it is replaced.
+            if (pictureBoxPreview.Image != null)
+            {
+                pictureBoxPreview.Image.Dispose();
+            }
             pictureBoxPreview.Image = ImagePreview;
             // Forces an immediate repaint; the PictureBox stretches the result to its 244x140
             // size.
@@ -921,8 +951,10 @@ namespace ImageAutoRotate
             OpenImageFileDialogAndSetTextBox(textBoxImageTileBorderPath, OptionProperties.TileImageUserPath);
             if (!String.IsNullOrEmpty(textBoxImageTileBorderPath.Text))
             {
-                int width = Bitmap.FromFile(textBoxImageTileBorderPath.Text).Width;
-                this.textBoxTileBorderWidthPixels.Text = width.ToString();
+                using (Image tile = Bitmap.FromFile(textBoxImageTileBorderPath.Text))
+                {
+                    this.textBoxTileBorderWidthPixels.Text = tile.Width.ToString();
+                }
             }
         }
 
