@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using ImageAutoRotate;
 using Microsoft.Win32;
@@ -98,6 +99,8 @@ namespace Tests
                 Call(form, "checkForNewVersion");
                 Assert.Equal("Welcome", status.Text);
             }
+            // The address recorded with the usage, also where the host name has a single one.
+            Assert.Contains(OptionProperties.GetIP(), Dns.GetHostEntry(Dns.GetHostName()).AddressList.Select(a => a.ToString()));
         }
 
         [Fact]

@@ -944,13 +944,12 @@ namespace ImageAutoRotate
             strHostName = System.Net.Dns.GetHostName();
             System.Net.IPHostEntry ipEntry = System.Net.Dns.GetHostEntry(strHostName);
 
-            // The result is the next-to-last entry: with three addresses the index is 3 - 2 = 1,
-            // the middle one; the list order comes from name resolution, so which address that is
-            // can differ between machines.
+            // The result is the first IPv4 entry, or the first entry when the name resolves to
+            // IPv6 addresses only.
             System.Net.IPAddress[] addr = ipEntry.AddressList;
 
             //return the ip addresss
-            return addr[addr.Length - 2].ToString();
+            return (Array.Find(addr, a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork) ?? addr[0]).ToString();
         }
 
         #endregion
