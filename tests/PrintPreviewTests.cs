@@ -42,6 +42,24 @@ namespace Tests
         }
 
         /// <summary>
+        /// A running timer that hands each modal window it finds to seen, then closes it.
+        /// </summary>
+        static Timer CloseEachModal(Action<Form> seen)
+        {
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    seen(dialog);
+                    dialog.Close();
+                }
+            };
+            closer.Start();
+            return closer;
+        }
+
+        /// <summary>
         /// The dialog as PRINT PREVIEW makes it from the window's boxes and document.
         /// </summary>
         static CoolPrintPreviewDialog Preview(PrintPreview form, string folder)
@@ -108,17 +126,8 @@ namespace Tests
         {
             List<string> shown = new List<string>();
             using (PrintPreview form = Open(folder, false))
-            using (Timer closer = new Timer { Interval = 100 })
+            using (CloseEachModal(dialog => shown.Add(dialog.GetType().Name)))
             {
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        shown.Add(dialog.GetType().Name);
-                        dialog.Close();
-                    }
-                };
-                closer.Start();
                 Pick(form, 0);
                 Get<TextBox>(form, "textBoxYourImagesWidth").Text = "";
                 Call(form, "button2_Click", null, EventArgs.Empty);
@@ -212,18 +221,12 @@ namespace Tests
             List<string> shown = new List<string>();
             bool? printing = null;
             using (ImageAutoRotate.FormImageAutoRotator main = new ImageAutoRotate.FormImageAutoRotator(new[] { folder }))
-            using (Timer closer = new Timer { Interval = 100 })
+            using (CloseEachModal(dialog =>
             {
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        shown.Add(dialog.GetType().Name);
-                        if (dialog is PrintPreview) printing = OptionProperties.IsProPlus;
-                        dialog.Close();
-                    }
-                };
-                closer.Start();
+                shown.Add(dialog.GetType().Name);
+                if (dialog is PrintPreview) printing = OptionProperties.IsProPlus;
+            }))
+            {
                 Get<TextBox>(main, "textBoxImageFolder").Text = folder;
                 Call(main, "toolStripButtonPrintPreview_Click", null, EventArgs.Empty);
             }
