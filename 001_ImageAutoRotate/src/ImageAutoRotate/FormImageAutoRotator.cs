@@ -54,7 +54,7 @@ namespace ImageAutoRotate
         /// in RotateAndSaveImage maps to RotateNoneFlipNone, so processing the saved file again
         /// does not rotate it a second time.
         /// </summary>
-        private byte[] OrientationPropertySet = { (byte)1, (byte)0 };
+        private byte[] OrientationPropertySet = { 1, 0 };
         /// <summary>
         /// Counts only images actually rotated in the current run; reset to 0 when a run starts and
         /// shown in the worker's status line.
@@ -130,9 +130,8 @@ namespace ImageAutoRotate
 
             // The usage and version check runs on its own thread so database and web delays do not
             // hold up the window; it writes the status labels directly.
-            ThreadStart childref = new ThreadStart(checkForNewVersion);
-            Thread thread2 = new Thread(childref);
-            thread2.Start();
+            Thread versionThread = new Thread(checkForNewVersion);
+            versionThread.Start();
           
 
 
@@ -144,8 +143,7 @@ namespace ImageAutoRotate
             {
                 // Starts the run as if the button were clicked; the handler ignores sender and e,
                 // so null and Empty are enough.
-                Object s = null;
-                toolStripButProcessImages_Click(s, EventArgs.Empty);
+                toolStripButProcessImages_Click(null, EventArgs.Empty);
             }
         }
 
@@ -273,13 +271,13 @@ namespace ImageAutoRotate
             // leaves the size unchanged.
             if (OptionProperties.AllowResize == true)
             {
-                if (OptionProperties.ResizeMethod == 0)
+                if (OptionProperties.ResizeMethod == (short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.WhichResolution)
                 {
-                    img = ResizeImage(0, img);
+                    img = ResizeImage((short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.WhichResolution, img);
                 }
-                else if (OptionProperties.ResizeMethod == 1)
+                else if (OptionProperties.ResizeMethod == (short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.PercentageOfSize)
                 {
-                    img = ResizeImage(1, img);
+                    img = ResizeImage((short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.PercentageOfSize, img);
                 }
             }
 
@@ -457,17 +455,15 @@ namespace ImageAutoRotate
             ImageModifcation imgMod = new ImageModifcation();
 
             //if ResizeMethod is 0  [Resize to Custom Resolution Method]
-            if (ResizeMethod == 0)
+            if (ResizeMethod == (short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.WhichResolution)
             {
                 // The selected resolution is stored as the number of a resolutionEnum member whose
                 // name holds the size. A member named _800x600 would become "800x600" once
                 // underscores are removed, and splitting on x gives width 800 and height 600.
-                short resolutionhValue = OptionProperties.ResolutionSelected;
-                var checkValue = (OptionProperties.resolutionEnum)(Enum.ToObject(typeof(OptionProperties.resolutionEnum), resolutionhValue));
-                string strZoomValue = checkValue.ToString(); 
-                strZoomValue = strZoomValue.Replace("_", "");
+                string resolutionName = ((OptionProperties.resolutionEnum)OptionProperties.ResolutionSelected).ToString();
+                resolutionName = resolutionName.Replace("_", "");
 
-                string[] wh = strZoomValue.Split('x');
+                string[] wh = resolutionName.Split('x');
               
                 Size newSize = new Size();
                 newSize.Width = Convert.ToInt32(wh[0]);
@@ -478,7 +474,7 @@ namespace ImageAutoRotate
             }       
 
             //if ResizeMethod is 1 [Resize by percentage]
-            else if (ResizeMethod == 1)
+            else if (ResizeMethod == (short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.PercentageOfSize)
             {
                 // Percentage mode uses the stored PercentageToReduce.
                 img = imgMod.resizeImage(img, OptionProperties.PercentageToReduce);
@@ -567,12 +563,10 @@ namespace ImageAutoRotate
 
             // Only files directly in the folder are taken, matched on extension without regard to
             // case.
-            var imgFiles1 = Directory.GetFiles(OptionProperties.DirectoryImagesPath, ("*.*"), SearchOption.TopDirectoryOnly)
+            imgFiles = Directory.GetFiles(OptionProperties.DirectoryImagesPath, "*.*", SearchOption.TopDirectoryOnly)
                      .Where(s => s.ToLower().EndsWith(".tiff") || s.ToLower().EndsWith(".tif") || s.ToLower().EndsWith(".jpg") || s.ToLower().EndsWith(".jpeg")
-                         || s.ToLower().EndsWith(".bmp") || s.ToLower().EndsWith(".gif") || s.ToLower().EndsWith(".png"));
-
-
-            imgFiles = imgFiles1.ToArray();
+                         || s.ToLower().EndsWith(".bmp") || s.ToLower().EndsWith(".gif") || s.ToLower().EndsWith(".png"))
+                     .ToArray();
 
 
             progressBarImages.Value = 0;
@@ -602,8 +596,7 @@ namespace ImageAutoRotate
             // Processing runs on a separate thread that updates controls directly, which works
             // because cross-thread call checks were turned off in Load. The flag is set before the
             // start, so a worker that finishes at once still resets it.
-            ThreadStart childref = new ThreadStart(StartRotatingThread);
-            imageProcessThread = new Thread(childref);
+            imageProcessThread = new Thread(StartRotatingThread);
             imageProcessThreadRunning = true;
             imageProcessThread.Start();
 
@@ -715,9 +708,8 @@ namespace ImageAutoRotate
                     toolStripStatusLabelLink.Text = "Click here to download";
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var s = ex.Message;
             }
         }
 
@@ -764,7 +756,7 @@ namespace ImageAutoRotate
                 strFinalDestination = s;
                 original = s;
 
-                toolStripStatuslblInfo.Text = "Total Images: " + (imgFiles.Count()).ToString() + "| Images Proccesed: " + (progressBarImages.Value).ToString() + "| Images Rotated: " + (imgRotatedCounter).ToString();
+                toolStripStatuslblInfo.Text = "Total Images: " + imgFiles.Count().ToString() + "| Images Proccesed: " + progressBarImages.Value.ToString() + "| Images Rotated: " + imgRotatedCounter.ToString();
 
 
                 if (OptionProperties.AllowSaveOnDifferentFolder == true)
@@ -800,12 +792,11 @@ namespace ImageAutoRotate
             if (messageAnswer == DialogResult.Yes)
             {
                 //will open the folder to the destination folder if yes is selected or the specified folder same as before
-                string OpenPath = OptionProperties.FolderToSaveImages;
                 // Starting a process with a folder path as the file name opens that folder in the
                 // Windows shell.
-                System.Diagnostics.Process OpenDir = new System.Diagnostics.Process();
-                OpenDir.StartInfo.FileName = OpenPath;
-                OpenDir.Start();
+                System.Diagnostics.Process openFolder = new System.Diagnostics.Process();
+                openFolder.StartInfo.FileName = OptionProperties.FolderToSaveImages;
+                openFolder.Start();
             }
 
 
@@ -918,8 +909,6 @@ namespace ImageAutoRotate
             // The preview form gets the destination folder and the unlock flag, and is shown
             // modally over this window.
             CoolPrintPreview.PrintPreview prnForm = new CoolPrintPreview.PrintPreview(textBoxDestinationFolder.Text, unlock);
-
-            System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
             prnForm.ShowDialog(this);
         }
 
