@@ -137,11 +137,11 @@ namespace ImageAutoRotate
             // saved.
             if (comboBoxResizeRes.SelectedIndex > 0)
             {
-                OptionProperties.ResizeMethod = (byte)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.WhichResolution;
+                OptionProperties.ResizeMethod = (short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.WhichResolution;
             }
             else if (textBoxPercentage.Text != "")
             {
-                OptionProperties.ResizeMethod = (byte)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.PercentageOfSize;
+                OptionProperties.ResizeMethod = (short)ImageAutoRotator.ImageAutoRotate.resizeMethodEnum.PercentageOfSize;
             }
             ImageAutoRotator.Properties.Settings.Default.ResizeMethod = OptionProperties.ResizeMethod;
             ImageAutoRotator.Properties.Settings.Default.Save();
@@ -427,7 +427,7 @@ namespace ImageAutoRotate
             textBoxWaterMarkFont.Text = fontDialog1.Font.Name;
             textBoxWaterMarkSize.Text = fontDialog1.Font.Size.ToString();
             pictureBoxWaterMarkColor.BackColor = colorDialogWaterMarkColor.Color;
-            if (comboBoxShowWhatWaterMark.SelectedIndex==0)
+            if (comboBoxShowWhatWaterMark.SelectedIndex == (int)OptionProperties.whatWaterMark.text)
             {
                 textBoxWaterMarkPreview.Font = fontDialog1.Font;
                 textBoxWaterMarkPreview.ForeColor = colorDialogWaterMarkColor.Color;
@@ -543,14 +543,13 @@ namespace ImageAutoRotate
         /// </summary>
         private Image ModifyBorderSamplePictureBox(Image ImagePreview)
         {
-            int boarderWidth;
-            bool result = Int32.TryParse(this.textBoxBoarderWidth.Text, out boarderWidth);
-            if (result)
+            int borderWidth;
+            if (Int32.TryParse(this.textBoxBoarderWidth.Text, out borderWidth))
             {
                 // The style index is cast directly to ButtonBorderStyle, whose members None,
                 // Dotted, Dashed, Solid, Inset and Outset have values 0 to 5 in the same order as
                 // the combo items. An index of -1 is passed through as is.
-                ImagePreview = im.DrawBorderWithStyles((Bitmap)ImagePreview, this.colorDialogBoarderColor.Color, boarderWidth / 8, (ButtonBorderStyle)this.comboBoxBorderStyle.SelectedIndex);
+                ImagePreview = im.DrawBorderWithStyles((Bitmap)ImagePreview, this.colorDialogBoarderColor.Color, borderWidth / 8, (ButtonBorderStyle)this.comboBoxBorderStyle.SelectedIndex);
             }
             return ImagePreview;
         }
@@ -595,9 +594,9 @@ namespace ImageAutoRotate
         /// </summary>
         private Image ModifyImageWaterMark(Image ImagePreview)
         {
-            string method = getRadioPostion();
+            string position = getRadioPostion();
             int borderWidthSize = getBorderWidthForWaterMarkBorderParameter();
-            ImagePreview = im.markImage((Bitmap)ImagePreview, textBoxWaterMarkImage.Text, (double)this.numericUpDownOpacity.Value, fontDialog1.Font, colorDialogWaterMarkColor.Color, method, borderWidthSize);
+            ImagePreview = im.markImage((Bitmap)ImagePreview, textBoxWaterMarkImage.Text, (double)this.numericUpDownOpacity.Value, fontDialog1.Font, colorDialogWaterMarkColor.Color, position, borderWidthSize);
             return ImagePreview;
         }
 
@@ -631,11 +630,11 @@ namespace ImageAutoRotate
         /// </summary>
         private Image ModifyTextWaterMark(Image ImagePreview)
         {
-            string method = getRadioPostion();
+            string position = getRadioPostion();
             int borderWidthSize = getBorderWidthForWaterMarkBorderParameter();
             using (Font f = new Font(fontDialog1.Font.FontFamily, fontDialog1.Font.Size / 8, fontDialog1.Font.Style))
             {
-                ImagePreview = im.mark((Bitmap)ImagePreview, textBoxWaterMarkText.Text, (double)this.numericUpDownOpacity.Value, f,this.colorDialogWaterMarkColor.Color, method, false, borderWidthSize);
+                ImagePreview = im.mark((Bitmap)ImagePreview, textBoxWaterMarkText.Text, (double)this.numericUpDownOpacity.Value, f,this.colorDialogWaterMarkColor.Color, position, false, borderWidthSize);
             }
             return ImagePreview;
         }
@@ -646,16 +645,16 @@ namespace ImageAutoRotate
         /// </summary>
         private string getRadioPostion()
         {
-            string method = "";
+            string position = "";
             foreach (RadioButton r in this.panel1.Controls)
             {
                 if (r.Checked)
                 {
-                    method = r.Tag.ToString();
+                    position = r.Tag.ToString();
                     break;
                 }
             }
-            return method;
+            return position;
         }
 
         /// <summary>
@@ -682,7 +681,7 @@ namespace ImageAutoRotate
             }
             if (this.checkBoxEnableWatermark.Checked )
             {
-                if (this.comboBoxShowWhatWaterMark.SelectedIndex == 0)
+                if (this.comboBoxShowWhatWaterMark.SelectedIndex == (int)OptionProperties.whatWaterMark.text)
                 {
                     ImagePreview = ModifyTextWaterMark(ImagePreview);
                 }
@@ -727,11 +726,11 @@ namespace ImageAutoRotate
         {
             if (System.IO.File.Exists(filename))
             {
-                Bitmap signatureImage = new Bitmap(filename);
+                Bitmap waterMarkImage = new Bitmap(filename);
                 IDataObject oldClipboard = Clipboard.GetDataObject();
-                DataFormats.Format imagFormat = DataFormats.GetFormat(DataFormats.Bitmap);
-                Clipboard.SetImage(signatureImage);
-                if (textBoxWaterMarkPreview.CanPaste(imagFormat))
+                DataFormats.Format imageFormat = DataFormats.GetFormat(DataFormats.Bitmap);
+                Clipboard.SetImage(waterMarkImage);
+                if (textBoxWaterMarkPreview.CanPaste(imageFormat))
                 {
                     this.textBoxWaterMarkPreview.SelectionStart = 0;
                     this.textBoxWaterMarkPreview.Clear();
