@@ -740,8 +740,6 @@ namespace ImageAutoRotate
         /// </summary>
         public static void ReadSettings()
         {
-            ModifyRegistry objModify = new ModifyRegistry();
-
             //load the settings in the settings file and store them into local variables
             OptionProperties.AllowResize = ImageAutoRotator.Properties.Settings.Default.AllowResize;
             // Each line copies one saved user setting into the matching static field; the setting
@@ -938,11 +936,7 @@ namespace ImageAutoRotate
         public static string GetIP()
         {
             // Looks up this machine's own host name, then resolves that name to its address list.
-            String strHostName = "";
-
-            // get host name
-            strHostName = System.Net.Dns.GetHostName();
-            System.Net.IPHostEntry ipEntry = System.Net.Dns.GetHostEntry(strHostName);
+            System.Net.IPHostEntry ipEntry = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName());
 
             // The result is the first IPv4 entry, or the first entry when the name resolves to
             // IPv6 addresses only.
