@@ -393,11 +393,12 @@ namespace ImageAutoRotate
 
                 // The codec is chosen by the file's extension, checked in lower case, so photo.JPG
                 // selects image/jpeg; the folder filter means one of these branches always matches.
-                if (Path.GetExtension(output).ToLower() == ".jpg" || Path.GetExtension(output).ToLower() == ".jpeg") { myImageCodecInfo = GetEncoderInfo("image/jpeg"); }
-                else if (Path.GetExtension(output).ToLower() == ".tif" || Path.GetExtension(output).ToLower() == ".tiff") { myImageCodecInfo = GetEncoderInfo("image/tiff"); }
-                else if (Path.GetExtension(output).ToLower() == ".gif") { myImageCodecInfo = GetEncoderInfo("image/gif"); }
-                else if (Path.GetExtension(output).ToLower() == ".bmp") { myImageCodecInfo = GetEncoderInfo("image/bmp"); }
-                else if (Path.GetExtension(output).ToLower() == ".png") { myImageCodecInfo = GetEncoderInfo("image/png"); }
+                string extension = Path.GetExtension(output).ToLower();
+                if (extension == ".jpg" || extension == ".jpeg") { myImageCodecInfo = GetEncoderInfo("image/jpeg"); }
+                else if (extension == ".tif" || extension == ".tiff") { myImageCodecInfo = GetEncoderInfo("image/tiff"); }
+                else if (extension == ".gif") { myImageCodecInfo = GetEncoderInfo("image/gif"); }
+                else if (extension == ".bmp") { myImageCodecInfo = GetEncoderInfo("image/bmp"); }
+                else if (extension == ".png") { myImageCodecInfo = GetEncoderInfo("image/png"); }
 
                 myEncoderParameters.Param[0] = myEncoderParameter;
 
@@ -407,7 +408,6 @@ namespace ImageAutoRotate
                 img.Save(encoded, myImageCodecInfo, myEncoderParameters);
                 sourceImg.Dispose();
                 bmp.Dispose();
-                img.Dispose();
                 File.WriteAllBytes(output, encoded.ToArray());
             }
             else if (OptionProperties.AllowSaveOnDifferentFolder == true)
